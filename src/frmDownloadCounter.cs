@@ -490,8 +490,8 @@ namespace PribeRex
 		#region save statistics
 		void btnStatistics_Click(object sender, EventArgs e)
 		{
-			// The default file name is the current short date, for example "date.txt".
-			saveFileDialog1.FileName = DateTime.Now.ToShortDateString().ToString() + ".txt";
+			// The default file name is the current short date with no '/', for example "12-13-2026.txt".
+			saveFileDialog1.FileName = DateTime.Now.ToShortDateString().Replace('/', '-') + ".txt";
 			if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
 			StreamWriter sw = new StreamWriter(saveFileDialog1.FileName);
 			// programs[0] is the first name from programs.dat, or an empty string if that file
