@@ -52,7 +52,7 @@ namespace PribeRex.Tests
 						catch (Exception e) {
 							failure = e;
 						}
-						// A failed test may leave an edited link: its save question is answered No.
+						// Where a link was edited and not saved, the save question is answered No.
 						if (!form.IsDisposed)
 							Modal(form.Close, box => box.DialogResult = DialogResult.No);
 					});
