@@ -41,7 +41,7 @@ namespace PribeRex
 		{
 			Directory.CreateDirectory(folder);
 			StreamWriter sw = new StreamWriter(folder + "\\programs.dat");
-			sw.Write(tbSoftware1.Text + "|" + tbSoftware2.Text + "|" + tbSoftware3.Text + "|" + tbSoftware4.Text + "|" + tbSoftware5.Text);
+			sw.Write(string.Join("|", Array.ConvertAll(names, box => box.Text)));
 			sw.Close();
 		}
 		#endregion
