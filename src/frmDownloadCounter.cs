@@ -315,9 +315,8 @@ namespace PribeRex
 				Value1 = Value1.Replace("<td>", "");
 				Value1 = Value1.Replace("Total downloads", "");
 				int num = Value1.IndexOf("<", 0);
-				// The number is the text before the first remaining '<'. Commas are not removed
-				// here.
-				return Convert.ToInt32(Value1.Substring(0, num));
+				// The number is the text before the first remaining '<', without its commas.
+				return Convert.ToInt32(Value1.Substring(0, num).Replace(",", ""));
 			}
 			catch {
 				error.Add(6);

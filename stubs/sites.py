@@ -19,7 +19,7 @@ def downloadplex(count):
     return head.ljust(100 - len(str(count))) + str(count) + "</li>"
 
 
-# Host -> the part of the page around the count. Commas appear where the method removes them.
+# Host -> the part of the page around the count, with a thousands separator where the site shows one.
 LAYOUTS = {
     "www.brothersoft.com": lambda n: "<li>Total Downloads From BrotherSoft:&nbsp;{:,}</li>".format(n),
     "download.cnet.com": lambda n: "<li><b>Total Downloads:</b> {:,}</li>".format(n),
@@ -27,7 +27,7 @@ LAYOUTS = {
     "www.filetrial.com": lambda n: "<b>Downloads:</b> <b>{}</b>".format(n),
     "www.sixfiles.com": lambda n: "Downloads total: <b>{}</b>; this week: <b>0</b>;".format(n),
     "www.softpedia.com": lambda n: "<strong>Downloads:</strong> {:,}<br />".format(n),
-    "www.software112.com": lambda n: "<tr><td>Total downloads</td><td>{}</td></tr>".format(n),
+    "www.software112.com": lambda n: "<tr><td>Total downloads</td><td>{:,}</td></tr>".format(n),
     "www.softwaredownloads.org": lambda n: '<p><strong>Downloads:</strong></p>\n<p class="downloads">{}</p>'.format(n),
 }
 

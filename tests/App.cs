@@ -121,7 +121,8 @@ namespace PribeRex.Tests
 			using (StreamWriter sw = new StreamWriter(data)) {
 				for (int i = 0; i < 8; i++) {
 					Urls[i] = "http://" + App.Hosts[i] + "/program-" + random.Next(1000) + ".html";
-					Counts[i] = random.Next(1, 2000000);
+					// From 1000 up, so each count that a site shows with a thousands separator has one.
+					Counts[i] = random.Next(1000, 2000000);
 					sw.WriteLine(Urls[i] + " " + Counts[i]);
 				}
 			}
