@@ -469,7 +469,7 @@ namespace PribeRex
 		{
 			// The prompt appears only after a link box was edited following the load. Answering No
 			// discards the edits.
-			if(Convert.ToBoolean(change)) {
+			if(change) {
 				if (MessageBox.Show("Do you want to save changes?",
 				               		"PribeRex",
 				               		MessageBoxButtons.YesNo,
